@@ -1,0 +1,14 @@
+using VelraTro.Model;
+using System.ComponentModel;
+
+namespace VelraTro.IoT.ClientModel.Request
+{
+    /// <summary>
+    /// Free-text note.
+    /// </summary>
+    public class SetWireRopeRequest : BaseSensor, IRequest
+    {
+        [DisplayName("备注")]
+        public string Notes { get; set; }
+    }
+}
