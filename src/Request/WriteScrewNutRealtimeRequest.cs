@@ -31,7 +31,7 @@ namespace VelraTro.IoT.ClientModel.Request
         public decimal Latitude { get; set; }
 
         [DisplayName("螺母列表")]
-        public IEnumerable<ScrewNutItem> Items { get; set; }
+        public IEnumerable<WriteScrewNutItemRealtimeRequest> Items { get; set; }
 
         /// <summary>
         /// Virtual, so derived types can override it.

@@ -1,0 +1,9 @@
+namespace VelraTro.Security.Model
+{
+    /// <summary>
+    /// 风向
+    /// </summary>
+    public enum WindDirection
+    {
+    }
+}
