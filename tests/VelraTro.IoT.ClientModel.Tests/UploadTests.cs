@@ -65,7 +65,7 @@ namespace VelraTro.IoT.ClientModel.Tests
         [Fact]
         public void AlarmActionTravelsAsItsNumber()
         {
-            var change = new WritePowerAlarmStatusChangeLogRequest { AlarmAction = AlarmAction.Raised, ALeakCurrent = 0.03m };
+            var change = new WritePowerAlarmStatusChangeLogRequest { AlarmAction = AlarmAction.Raised };
 
             var json = JObject.Parse(JsonConvert.SerializeObject(change));
             Assert.Equal(1, (int)json["AlarmAction"]);
