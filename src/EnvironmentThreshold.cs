@@ -53,7 +53,7 @@ namespace VelraTro.IoT.ClientModel
         /// <summary>
         /// This is the upper warning bound, which pairs with TemperatureMinPerAlarm.
         /// </summary>
-        [DisplayName("温度（单位：°C，摄氏度）")]
+        [DisplayName("温度最大值预警（单位：°C，摄氏度）")]
         public decimal TemperatureMaxPerAlarm { get; set; }
 
         [DisplayName("温度最小值报警（单位：°C，摄氏度）")]

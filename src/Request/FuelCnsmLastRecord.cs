@@ -233,7 +233,7 @@ namespace VelraTro.IoT.ClientModel.Request
         /// <summary>
         /// 最后停留的经度
         /// </summary>
-        [DisplayName("最后停留的纬度")]
+        [DisplayName("最后停留的经度")]
         public virtual decimal ParkLon { get; set; }
 
         /// <summary>

@@ -186,7 +186,7 @@ namespace VelraTro.IoT.ClientModel.Request
         [DisplayName("多机防撞向外变幅报警")]
         public int MultiOutAlarm { get; set; }
 
-        [DisplayName("多机防撞左转报警")]
+        [DisplayName("多机防撞向内变幅报警")]
         public int MultiBackAlarm { get; set; }
 
         /// <summary>

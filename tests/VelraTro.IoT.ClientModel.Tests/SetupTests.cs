@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using VelraTro.IoT.ClientModel.Request;
 using Xunit;
@@ -122,6 +123,7 @@ namespace VelraTro.IoT.ClientModel.Tests
             Assert.Equal(75m, back.Threshold.PM25PerAlarm);
             Assert.Equal(115m, back.Threshold.PM25Alarm);
             Assert.Equal(-10.5m, back.Threshold.TemperatureMinAlarm);
+            Assert.Equal("温度最大值预警（单位：°C，摄氏度）", TypeDescriptor.GetProperties(typeof(EnvironmentThreshold))["TemperatureMaxPerAlarm"].DisplayName);
 
             request.Threshold = null;
             Assert.Null(JsonConvert.DeserializeObject<SetEnvironmentRequest>(JsonConvert.SerializeObject(request)).Threshold);

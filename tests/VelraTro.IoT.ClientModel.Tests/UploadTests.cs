@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.ComponentModel;
 using System.Linq;
 using VelraTro.IoT.ClientModel.Request;
 using VelraTro.Security.Model;
@@ -20,6 +21,7 @@ namespace VelraTro.IoT.ClientModel.Tests
                 "{\"Channel\":\"FU-01\",\"Longitude\":1,\"LastRecord\":{\"ParkLon\":113.2644,\"ParkLat\":23.1291}}");
             Assert.Equal(113.2644m, reading.Longitude);
             Assert.Equal(23.1291m, reading.Latitude);
+            Assert.Equal("最后停留的经度", TypeDescriptor.GetProperties(typeof(FuelCnsmLastRecord))["ParkLon"].DisplayName);
 
             reading.LastRecord = null;
             Assert.Equal(0m, reading.Longitude);
@@ -60,6 +62,7 @@ namespace VelraTro.IoT.ClientModel.Tests
             Assert.Equal(new DateTime(2026, 12, 15), back.StartDate);
             Assert.Equal(AlarmLevel.Warning, back.PM25Alarm);
             Assert.Equal(("EN-01", 7L, 42L, 5L), (back.Channel, back.OwnerId, back.ProjectId, back.Id));
+            Assert.Equal("多机防撞向内变幅报警", TypeDescriptor.GetProperties(typeof(WriteTowerRealtimeRequest))["MultiBackAlarm"].DisplayName);
         }
 
         [Fact]
